@@ -78,7 +78,7 @@ public class LicenciasTests : IClassFixture<Sitio>
     static string[] Avisos(string html) =>
         Regex.Matches(html, "<span id=\"ctl00_ContentPlaceHolder1_(\\w+)\"([^>]*)>(\\* Campo Obligatorio|Las llaves de licencia no coincide)</span>")
             .Where(m => !m.Groups[2].Value.Contains("hidden") && !m.Groups[2].Value.Contains("none"))
-            .Select(m => m.Groups[1].Value).OrderBy(id => id).ToArray();
+            .Select(m => m.Groups[1].Value).OrderBy(id => id, StringComparer.Ordinal).ToArray();
 
     static string Titulo(string html) => Regex.Match(html, "<title>\\s*(.*?)\\s*</title>").Groups[1].Value;
 
@@ -104,6 +104,22 @@ public class LicenciasTests : IClassFixture<Sitio>
         var (_, valido) = Pedir("AdminValidarLicencias.aspx", Formulario(html, "txtValidarLicenciaEmpresa", "Constructora", "txtValidarLicenciaCliente", "900123456",
             "txtLicenciaEntrante", "AAAA-1111", "txtConfirmarLicenciaEntrante", "AAAA-1111", "btnCrearLicencia", "Validar Licencia"));
         Assert.Equal("OBRORIO - Validar Licencias", Titulo(valido));
+        Assert.Empty(Avisos(valido));
+    }
+
+    [Fact]
+    public void AdminCrearLicencias_ValidaCamposObligatorios()
+    {
+        var (estado, html) = Pedir("AdminCrearLicencias.aspx");
+        Assert.Equal(HttpStatusCode.OK, estado);
+        Assert.Contains("id=\"ctl00_ContentPlaceHolder1_formCrearLicencia\"", html);
+        Assert.DoesNotContain("Licencia creada correctamente", html);
+        var (_, errores) = Pedir("AdminCrearLicencias.aspx", Formulario(html, "txtNombreEmpresaLicencia", "", "txtIdentidadCliente", "900123456",
+            "ddwnNumeroLicencias", "", "ddwnNumeroCerraduras", "", "btnCrearLicencia", "Crear Licencia"));
+        Assert.Equal(new[] { "validarNombreEmpresaLicencia", "validarddwnNumeroCerraduras", "validarddwnNumeroLicencias" }, Avisos(errores));
+        var (_, valido) = Pedir("AdminCrearLicencias.aspx", Formulario(html, "txtNombreEmpresaLicencia", "Constructora", "txtIdentidadCliente", "900123456",
+            "ddwnNumeroLicencias", "5", "ddwnNumeroCerraduras", "10", "btnCrearLicencia", "Crear Licencia"));
+        Assert.Equal("OBRORIO - Crear Licencias", Titulo(valido));
         Assert.Empty(Avisos(valido));
     }
 }
