@@ -92,6 +92,21 @@ public class LicenciasTests : IClassFixture<Sitio>
             Assert.Matches($"<input type=\"submit\" [^>]*value=\"{boton}\"", html);
     }
 
+    [Theory]
+    [InlineData("btnAgregarLicencia", "AdminCrearLicencias.aspx", "OBRORIO - Crear Licencias")]
+    [InlineData("btnValidadLicencia", "AdminValidarLicencias.aspx", "OBRORIO - Validar Licencias")]
+    public void AdminLicencias_BotonLlegaASuPagina(string boton, string pagina, string titulo)
+    {
+        var (_, admin) = Pedir("AdminLicencias.aspx");
+        string destino = Regex.Match(admin, $"name=\"{Regex.Escape(P + boton)}\"[^>]*onclick=\"WebForm_DoPostback\\(&quot;[^&]*&quot;,&quot;[^&]*&quot;,&quot;([^&]*)&quot;").Groups[1].Value;
+        var uri = new Uri(new Uri(sitio.Licencias, "AdminLicencias.aspx"), destino);
+        Assert.Equal(new Uri(sitio.Licencias, pagina), uri);
+        var (estado, html) = Pedir(uri.AbsoluteUri, Formulario(admin, "txtNombreLicencia", "", boton, "x"));
+        Assert.Equal(HttpStatusCode.OK, estado);
+        Assert.Equal(titulo, Titulo(html));
+        Assert.Empty(Avisos(html));
+    }
+
     [Fact]
     public void AdminValidarLicencias_ValidaCamposYLlaves()
     {

@@ -48,7 +48,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnAgregarLicencia";
             @__ctrl.Text = "Crear Licencia";
-            @__ctrl.PostBackUrl = "Licencias/AdminCrearLicencias.aspx";
+            @__ctrl.PostBackUrl = "AdminCrearLicencias.aspx";
             return @__ctrl;
         }
         
@@ -60,7 +60,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnValidadLicencia";
             @__ctrl.Text = "Validar Licencia";
-            @__ctrl.PostBackUrl = "Licencias/AdminValidarLicencias.aspx";
+            @__ctrl.PostBackUrl = "AdminValidarLicencias.aspx";
             return @__ctrl;
         }
         
