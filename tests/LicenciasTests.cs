@@ -94,7 +94,7 @@ public class LicenciasTests : IClassFixture<Sitio>
 
     [Theory]
     [InlineData("btnAgregarLicencia", "AdminCrearLicencias.aspx", "OBRORIO - Crear Licencias")]
-    [InlineData("btnValidadLicencia", "AdminValidarLicencias.aspx", "OBRORIO - Validar Licencias")]
+    [InlineData("btnValidarLicencia", "AdminValidarLicencias.aspx", "OBRORIO - Validar Licencias")]
     public void AdminLicencias_BotonLlegaASuPagina(string boton, string pagina, string titulo)
     {
         var (_, admin) = Pedir("AdminLicencias.aspx");
@@ -114,10 +114,10 @@ public class LicenciasTests : IClassFixture<Sitio>
         Assert.Equal(HttpStatusCode.OK, estado);
         Assert.Empty(Avisos(html));
         var (_, errores) = Pedir("AdminValidarLicencias.aspx", Formulario(html, "txtValidarLicenciaEmpresa", "Constructora", "txtValidarLicenciaCliente", "",
-            "txtLicenciaEntrante", "AAAA-1111", "txtConfirmarLicenciaEntrante", "AAAA-2222", "btnCrearLicencia", "Validar Licencia"));
+            "txtLicenciaEntrante", "AAAA-1111", "txtConfirmarLicenciaEntrante", "AAAA-2222", "btnValidarLicencia", "Validar Licencia"));
         Assert.Equal(new[] { "CompareValidatorLicenciaEntrante", "validarLicenciaCliente" }, Avisos(errores));
         var (_, valido) = Pedir("AdminValidarLicencias.aspx", Formulario(html, "txtValidarLicenciaEmpresa", "Constructora", "txtValidarLicenciaCliente", "900123456",
-            "txtLicenciaEntrante", "AAAA-1111", "txtConfirmarLicenciaEntrante", "AAAA-1111", "btnCrearLicencia", "Validar Licencia"));
+            "txtLicenciaEntrante", "AAAA-1111", "txtConfirmarLicenciaEntrante", "AAAA-1111", "btnValidarLicencia", "Validar Licencia"));
         Assert.Equal("OBRORIO - Validar Licencias", Titulo(valido));
         Assert.Empty(Avisos(valido));
     }

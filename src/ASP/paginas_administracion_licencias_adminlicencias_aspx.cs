@@ -53,12 +53,12 @@ namespace ASP
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.Button @__BuildControlbtnValidadLicencia() {
+        private System.Web.UI.WebControls.Button @__BuildControlbtnValidarLicencia() {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
-            this.btnValidadLicencia = @__ctrl;
+            this.btnValidarLicencia = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "btnValidadLicencia";
+            @__ctrl.ID = "btnValidarLicencia";
             @__ctrl.Text = "Validar Licencia";
             @__ctrl.PostBackUrl = "AdminValidarLicencias.aspx";
             return @__ctrl;
@@ -238,7 +238,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
             System.Web.UI.WebControls.Button @__ctrl2;
-            @__ctrl2 = this.@__BuildControlbtnValidadLicencia();
+            @__ctrl2 = this.@__BuildControlbtnValidarLicencia();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    </td></tr>\r\n    \r\n    <tr><td>\r\n    "));
             System.Web.UI.WebControls.Label @__ctrl3;

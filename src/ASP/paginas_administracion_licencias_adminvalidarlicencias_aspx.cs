@@ -202,12 +202,12 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.Button @__BuildControlbtnCrearLicencia() {
+        private System.Web.UI.WebControls.Button @__BuildControlbtnValidarLicencia() {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
-            this.btnCrearLicencia = @__ctrl;
+            this.btnValidarLicencia = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "btnCrearLicencia";
+            @__ctrl.ID = "btnValidarLicencia";
             @__ctrl.Text = "Validar Licencia";
             return @__ctrl;
         }
@@ -302,7 +302,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(__ctrl13);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    </td></tr>\r\n    \r\n    <tr><td>\r\n    "));
             System.Web.UI.WebControls.Button __ctrl14;
-            __ctrl14 = this.@__BuildControlbtnCrearLicencia();
+            __ctrl14 = this.@__BuildControlbtnValidarLicencia();
             @__parser.AddParsedSubObject(__ctrl14);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    \r\n    "));
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl15;

@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 public class Paginas_Administracion_AdminLicencias : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected Button btnAgregarLicencia;
-    protected Button btnValidadLicencia;
+    protected Button btnValidarLicencia;
     protected Label lblBuscarLicencia;
     protected TextBox txtNombreLicencia;
     protected Button btnBuscarLicencia;

@@ -21,7 +21,7 @@ public class Paginas_Administracion_Licencias_AdminValidarLicencias : System.Web
     protected TextBox txtConfirmarLicenciaEntrante;
     protected RequiredFieldValidator validarConfirmarLicenciaEntrante;
     protected CompareValidator CompareValidatorLicenciaEntrante;
-    protected Button btnCrearLicencia;
+    protected Button btnValidarLicencia;
     protected HtmlGenericControl LicenciaValidadaAviso;
     protected HtmlForm formValidarLicencia;
 
