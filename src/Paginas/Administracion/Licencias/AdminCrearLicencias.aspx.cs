@@ -99,7 +99,7 @@ public class Paginas_Administracion_Licencias_AdminCrearLicencias : global::Syst
     /// </summary>
     protected global::System.Web.HttpApplication ApplicationInstance {
         get {
-            return ((global::System.Web.HttpApplication)(this.Context.ApplicationInstance));
+            return this.Context.ApplicationInstance;
         }
     }
     
